@@ -423,6 +423,54 @@ namespace K3AloneFindValue {
         [System.Runtime.InteropServices.DispIdAttribute(0x60030027)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool CheckSelf();
+        
+        /// <summary>
+        /// Extern like the other members: on a COM object the runtime routes these to the provider
+        /// named by __SoftLock_Event.
+        /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event __SoftLock_RegistrationEventHandler Registration;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event __SoftLock_TransferenceEventHandler Transference;
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event __SoftLock_InvalidDateEventHandler InvalidDate;
+    }
+    
+    /// <summary>
+    /// Coclass interface of the licence component. CoClass lets a caller write new LockS(), which
+    /// makes a LockSClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D06FA12E-259E-4497-A004-78D0ADB727CB")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LockSClass))]
+    public interface LockS : _LockS {
+    }
+    
+    /// <summary>
+    /// Coclass interface of the soft lock, with its calls and its events in one type.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("8BDF59C8-D1B1-45B5-AB53-4F95237D44DD")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SoftLockClass))]
+    public interface SoftLock : _SoftLock, __SoftLock_Event {
+    }
+    
+    /// <summary>
+    /// Managed face of the __SoftLock source interface. The runtime reads ComEventInterface to
+    /// create __SoftLock_EventProvider over the component; nothing else creates it.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__SoftLock), typeof(__SoftLock_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __SoftLock_Event {
+        
+        event __SoftLock_RegistrationEventHandler Registration;
+        
+        event __SoftLock_TransferenceEventHandler Transference;
+        
+        event __SoftLock_InvalidDateEventHandler InvalidDate;
     }
 
     /// <summary>
