@@ -91,13 +91,11 @@ namespace K3AloneFindValue {
         /// section.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             System.Guid tmpIID;
             tmpIID = new System.Guid(new byte[] { 0, 223, 156, 58, 94, 234, 32, 65, 155, 99, 22, 149, 167, 38, 90, 247 });
             // This throws if the component exposes no such connection point. In that case
             // m_ConnectionPoint stays null and the add fails.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -115,11 +113,9 @@ namespace K3AloneFindValue {
                     this.Init();
                 }
                 __SoftLock_SinkHelper tmpSinkHelper = new __SoftLock_SinkHelper();
-                int tmpCookie = 0;
                 // Advise comes before the helper is stored. If Advise throws, nothing is added to
                 // the list and no cookie is left unreleased.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 // The delegate is assigned after Advise. A callback that arrives in between finds
                 // a null delegate and is dropped rather than failing.
                 tmpSinkHelper.m_RegistrationDelegate = handler;
@@ -195,9 +191,7 @@ namespace K3AloneFindValue {
                     this.Init();
                 }
                 __SoftLock_SinkHelper tmpSinkHelper = new __SoftLock_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_TransferenceDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -255,9 +249,7 @@ namespace K3AloneFindValue {
                     this.Init();
                 }
                 __SoftLock_SinkHelper tmpSinkHelper = new __SoftLock_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_InvalidDateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
