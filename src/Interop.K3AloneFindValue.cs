@@ -92,7 +92,7 @@ namespace K3AloneFindValue {
         /// </summary>
         private void Init() {
             System.Guid tmpIID;
-            tmpIID = new System.Guid(new byte[] { 0, 223, 156, 58, 94, 234, 32, 65, 155, 99, 22, 149, 167, 38, 90, 247 });
+            tmpIID = typeof(__SoftLock).GUID;
             // This throws if the component exposes no such connection point. In that case
             // m_ConnectionPoint stays null and the add fails.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
